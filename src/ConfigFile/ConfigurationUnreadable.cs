@@ -1,0 +1,9 @@
+using System;
+
+namespace de.vellanex.OutlookPlugin.ConfigFile
+{
+    class ConfigurationUnreadable : Exception
+    {
+ 
+    }
+}
