@@ -8,8 +8,7 @@ using de.vellanex.OutlookPlugin.Application.View;
 using de.vellanex.OutlookPlugin.BL;
 using de.vellanex.OutlookPlugin.ConfigFile;
 using de.vellanex.OutlookPlugin.Modell;
-using de.vellanex.OutlookPlugin.Update.UpdateNotifier;
-using de.vellanex.OutlookPlugin.Util;
+using static de.vellanex.OutlookPlugin.Update.UpdateNotifier;
 using de.vellanex.OutlookPlugin.View;
 using de.vellanex.OutlookPlugin.WebService.Portal;
 

@@ -9,7 +9,6 @@ using AddinExpress.MSO;
 using de.vellanex.OutlookPlugin.WebService;
 using de.vellanex.OutlookPlugin.BL;
 using System.Globalization;
-using KeyStorageManager;
 using System.Reflection;
 using System.IO;
 using log4net;
@@ -109,7 +108,7 @@ public partial class AddinModule : ADXAddinModule
 
             // Must run before any Windows Forms window is created, or that window keeps the
             // classic look.
-            Application.EnableVisualStyles();
+            System.Windows.Forms.Application.EnableVisualStyles();
 
             // BL
             InitializeLog4Net();

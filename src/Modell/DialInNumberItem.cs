@@ -1,6 +1,5 @@
 using de.vellanex.OutlookPlugin.BL;
 using de.vellanex.OutlookPlugin.WebService.Portal;
-using de.vellanex.OutlookPlugin.Util;
 
 using System;
 using System.Windows.Forms;

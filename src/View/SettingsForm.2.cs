@@ -8,9 +8,7 @@ namespace de.vellanex.OutlookPlugin.View
     using de.vellanex.OutlookPlugin.BL;
     using de.vellanex.OutlookPlugin.Modell;
     using de.vellanex.OutlookPlugin.WebService.Portal;
-    using de.vellanex.OutlookPlugin.Controller;
     using de.vellanex.OutlookPlugin.Application;
-    using de.vellanex.OutlookPlugin.Application.Res;
 
     public partial class SettingsForm : Form
     {

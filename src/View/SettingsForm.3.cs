@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using de.vellanex.OutlookPlugin.Application.Controls;
 using de.vellanex.OutlookPlugin.Modell;
-using de.vellanex.OutlookPlugin.Presenter;
 using Microsoft.Win32;
 
 namespace de.vellanex.OutlookPlugin.View
@@ -30,6 +29,7 @@ namespace de.vellanex.OutlookPlugin.View
       System.Windows.Forms.DataGridViewCellStyle _dataGridViewDialInNationalFreephone_DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle _dataGridViewDialInNationalLocal_ColumnHeadersDefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle _dataGridViewDialInNationalLocal_RowHeadersDefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
+      System.Windows.Forms.DataGridViewCellStyle _dataGridViewDialInNationalLocal_DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle _dataGridViewDialInNationalLocal_NationalLocalColumnSmartphone_DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
       
       toolTipSettings = new System.Windows.Forms.ToolTip(this.components);
@@ -1169,7 +1169,7 @@ namespace de.vellanex.OutlookPlugin.View
       // 
       // comboBoxGeneralLanguage
       // 
-      this.comboBoxGeneralLanguage.DisplayMember = "Text";
+      this.comboBoxGeneralLanguage.DisplayMember = "Name";
       this.comboBoxGeneralLanguage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
       this.comboBoxGeneralLanguage.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
       this.comboBoxGeneralLanguage.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(68)))), ((int)(((byte)(68)))), ((int)(((byte)(68)))));

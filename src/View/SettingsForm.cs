@@ -8,14 +8,10 @@ using log4net;
 using de.vellanex.OutlookPlugin.Application.Controls;
 using de.vellanex.OutlookPlugin.Modell;
 using de.vellanex.OutlookPlugin.Properties;
-using de.vellanex.OutlookPlugin.WebService.WebDataService;
+using static de.vellanex.OutlookPlugin.WebService.WebDataService;
 using de.vellanex.OutlookPlugin.WebService.Portal;
-using de.vellanex.OutlookPlugin.WebService.MessageService;
 using de.vellanex.OutlookPlugin.Update;
-using de.vellanex.Helper;
-using de.vellanex.KSMEP;
 using de.vellanex.OutlookPlugin.BL;
-using KeyStorageManager;
 
 namespace de.vellanex.OutlookPlugin.View
 {

@@ -12,7 +12,6 @@ using System.Web.Services.Protocols;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using de.vellanex.OutlookPlugin.View;
-using de.vellanex.OutlookPlugin.Util;
 using System.Xml;
 using AddinExpress.MSO;
 
