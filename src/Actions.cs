@@ -192,13 +192,13 @@ namespace de.vellanex.OutlookPlugin
             // Only the first template is used, so the list must hold at least one entry.
             InvitationTemplate template = configFile.InvitationTemplates[0];
             wsConferenceRoom conferenceRoom = configFile.DefaultConferenceRoom;
-            String participantPin = template.ParticipantPin;
+            String participantPin = conferenceRoom != null ? conferenceRoom.ParticipantPin : template.ParticipantPin;
 
 
             if (conferenceRoom != null)
             {
-                // The one-time PIN replaces the template PIN only when one-time is requested and a
-                // PIN exists; an empty one falls back to the template PIN.
+                // The one-time PIN replaces the room's PIN only when one-time is requested and a
+                // PIN exists; an empty one falls back to the room's PIN.
                 if (useOneTimeConferenceRoom && !string.IsNullOrEmpty(UserDataManager.ConfigFile.OneTimePin))
                 {
                     participantPin = UserDataManager.ConfigFile.OneTimePin;

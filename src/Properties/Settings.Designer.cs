@@ -100,11 +100,65 @@ namespace de.vellanex.OutlookPlugin.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.vellanex.example/VersionCheck")]
+        public string updateServiceUrl {
+            get {
+                return ((string)(this["updateServiceUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("https://portal.vellanex.example/OutlookWs")]
         public string briteRia_WebService_Portal_OutlookWsImplService {
             get {
                 return ((string)(this["briteRia_WebService_Portal_OutlookWsImplService"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.vellanex.example/forgot-password")]
+        public string forgotPasswordUrl {
+            get {
+                return ((string)(this["forgotPasswordUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.vellanex.example/register")]
+        public string registerUrl {
+            get {
+                return ((string)(this["registerUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.vellanex.example/one-time-conference")]
+        public string moreInfoUrl {
+            get {
+                return ((string)(this["moreInfoUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.vellanex.example/terms")]
+        public string tosUrl {
+            get {
+                return ((string)(this["tosUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.vellanex.example/imprint")]
+        public string imprintUrl {
+            get {
+                return ((string)(this["imprintUrl"]));
             }
         }
     }

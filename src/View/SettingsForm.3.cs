@@ -1307,7 +1307,6 @@ namespace de.vellanex.OutlookPlugin.View
       this.dataGridViewDialInInternational.RowHeadersVisible = false;
       this.dataGridViewDialInInternational.RowTemplate.Height = 40;
       this.dataGridViewDialInInternational.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.dataGridViewDialInInternational.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
       this.dataGridViewDialInInternational.Size = new System.Drawing.Size(608, 40);
       this.dataGridViewDialInInternational.TabIndex = 7;
       this.dataGridViewDialInInternational.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewDialIn_CellContentClick);
@@ -1353,6 +1352,8 @@ namespace de.vellanex.OutlookPlugin.View
       this.internationalColumnSmartphone.HeaderText = "Smartphone";
       this.internationalColumnSmartphone.Name = "internationalColumnSmartphone";
       this.internationalColumnSmartphone.Width = 80;
+      // Set after the columns are NotSortable: Mono checks the sort modes also during initialization.
+      this.dataGridViewDialInInternational.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
       // 
       // internationalBindingSource
       // 
@@ -1424,7 +1425,6 @@ namespace de.vellanex.OutlookPlugin.View
       this.dataGridViewDialInService.RowHeadersVisible = false;
       this.dataGridViewDialInService.RowTemplate.Height = 40;
       this.dataGridViewDialInService.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.dataGridViewDialInService.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
       this.dataGridViewDialInService.Size = new System.Drawing.Size(608, 40);
       this.dataGridViewDialInService.TabIndex = 11;
       this.dataGridViewDialInService.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewDialIn_CellContentClick);
@@ -1451,6 +1451,8 @@ namespace de.vellanex.OutlookPlugin.View
       this.serviceColumnSmartphone.HeaderText = "Smartphone";
       this.serviceColumnSmartphone.Name = "serviceColumnSmartphone";
       this.serviceColumnSmartphone.Width = 80;
+      // Set after the columns are NotSortable: Mono checks the sort modes also during initialization.
+      this.dataGridViewDialInService.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
       // 
       // serviceBindingSource
       // 
@@ -1522,7 +1524,6 @@ namespace de.vellanex.OutlookPlugin.View
       this.dataGridViewDialInNationalFreephone.RowHeadersVisible = false;
       this.dataGridViewDialInNationalFreephone.RowTemplate.Height = 40;
       this.dataGridViewDialInNationalFreephone.ScrollBars = System.Windows.Forms.ScrollBars.None;
-      this.dataGridViewDialInNationalFreephone.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
       this.dataGridViewDialInNationalFreephone.Size = new System.Drawing.Size(608, 40);
       this.dataGridViewDialInNationalFreephone.TabIndex = 9;
       this.dataGridViewDialInNationalFreephone.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewDialIn_CellContentClick);
@@ -1549,6 +1550,8 @@ namespace de.vellanex.OutlookPlugin.View
       this.nationalFreephoneColumnSmartphone.HeaderText = "Smartphone";
       this.nationalFreephoneColumnSmartphone.Name = "nationalFreephoneColumnSmartphone";
       this.nationalFreephoneColumnSmartphone.Width = 80;
+      // Set after the columns are NotSortable: Mono checks the sort modes also during initialization.
+      this.dataGridViewDialInNationalFreephone.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
       // 
       // nationalFreephoneBindingSource
       // 

@@ -719,9 +719,9 @@ namespace de.vellanex.OutlookPlugin.View
             this.labelTemplatesInput.Text = I18n.labelTemplateInput;
             this.labelTemplatesPreview.Text = I18n.labelTemplatesPreview;
             
-            // Template editing is disabled while the selected room entry's text equals the
-            // default-room label text. This is a plain string comparison in the current language.
-            if (comboBoxGeneralDefaultRoom.SelectedItem.ToString() == I18n.labelGeneralDefaultRoom)
+            // Template editing is disabled while the room combo's label item is selected. This
+            // is a plain string comparison in the current language.
+            if (comboBoxGeneralDefaultRoom.SelectedItem.ToString() == I18n.conferenceRoomsDropDownLabelItem)
             {
                 comboBoxTemplatesLanguage.Enabled = false;
                 richTextBoxTemplatesInput.Enabled = false;

@@ -70,7 +70,7 @@ namespace de.vellanex.OutlookPlugin.WebService
             {
                 Logger.Log.Info("Update Service synchronization");
 
-                string uri = "https://api.vellanex.example/VersionCheck?version=" + UpdateManager.CurrentVersion;
+                string uri = Properties.Settings.Default.updateServiceUrl + "?version=" + UpdateManager.CurrentVersion;
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(uri);
 
                 // Application-defined proxy
