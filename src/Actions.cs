@@ -66,7 +66,7 @@ namespace de.vellanex.OutlookPlugin
                 // The update prompt appears once per available version: the version is stored and
                 // saved before the dialog shows, so declining does not bring it back for the same
                 // version. Choosing Yes opens the update tab and skips creating the appointment.
-                if (UpdateManager.CurrentState == UpdateState.AVAILABLE && !UserDataManager.ConfigFile.HideUpdateDialog && UserDataManager.ConfigFile.HideUpdateDialogVersionNumber != UpdateManager.UpdateVersion.Version)
+                if (UpdateManager.CurrentState == UpdateState.AVAILABLE && UserDataManager.ConfigFile.HideUpdateDialogVersionNumber != UpdateManager.UpdateVersion.Version)
                 {
                     UserDataManager.ConfigFile.HideUpdateDialog = true;
                     UserDataManager.ConfigFile.HideUpdateDialogVersionNumber = UpdateManager.UpdateVersion.Version;

@@ -115,6 +115,16 @@ namespace ObdeFen.Tests
             Assert.True(saved.Selected);
             Assert.Contains(Get<FlowLayoutPanel>("flowLayoutPanelDialInPreview").Controls.Cast<Control>(),
                 panel => panel.Controls.OfType<Label>().Any(label => label.Text.Contains(saved.phoneNumber.Format())));
+
+            // Opened again, the window merges the portal's fresh room and numbers with that choice.
+            form.Close();
+            form = new SettingsForm();
+            BindingSource grid = Get<BindingSource>("internationalBindingSource");
+            object shown = grid.DataSource;
+            Show();
+            WaitFor(() => grid.DataSource != shown);
+            Assert.True(UserDataManager.ConfigFile.DialInNumbers.Single(number => number.id == 10).Selected);
+            Assert.True(UserDataManager.ConfigFile.DefaultConferenceRoom.CustomizedNumbers);
         }
 
         [Fact]
