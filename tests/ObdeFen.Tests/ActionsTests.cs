@@ -1,8 +1,10 @@
+using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using de.vellanex.OutlookPlugin;
 using de.vellanex.OutlookPlugin.BL;
+using de.vellanex.OutlookPlugin.DialInV1;
 using de.vellanex.OutlookPlugin.Modell;
 using de.vellanex.OutlookPlugin.WebService;
 using de.vellanex.OutlookPlugin.WebService.Portal;
@@ -103,6 +105,27 @@ namespace ObdeFen.Tests
             Actions.createNewVellanexAppointment(outlook);
 
             AssertAppointment(outlook, "123456");
+        }
+
+        [Fact]
+        public void AvailableUpdateIsOfferedOncePerVersion()
+        {
+            LogInWithRoom(1001);
+            Outlook.Application outlook = new Outlook.Application();
+            AutoResetEvent done = new AutoResetEvent(false);
+            // As AddinModule.UpdateResult keeps it: the portal stand-in offers 2.2.0.
+            UpdateManager.LookForUpdates(v => { UpdateManager.UpdateVersion = v; done.Set(); });
+            Assert.True(done.WaitOne(20000));
+            int asked = 0;
+            Action<Form> no = box => { asked++; box.DialogResult = DialogResult.No; };
+
+            Modal.Answer(() => Actions.createNewVellanexAppointment(outlook), no);
+            Modal.Answer(() => Actions.createNewVellanexAppointment(outlook), no);
+            Assert.Equal(1, asked);
+
+            UpdateManager.UpdateVersion = new UpdateVersion { Version = "2.3.0", Url = "https://www.vellanex.example/download" };
+            Modal.Answer(() => Actions.createNewVellanexAppointment(outlook), no);
+            Assert.Equal(2, asked);
         }
 
         [Fact]

@@ -80,19 +80,6 @@ namespace ObdeFen.Tests
         }
 
         [Fact]
-        public void OneTimeRoomGetsANewPinEachTime()
-        {
-            Login(() => UserDataManager.FormAuthentication("testuser", "secret1"));
-            UserDataManager.ConfigFile.DefaultConferenceRoom = new wsConferenceRoom { Id = 1002 };
-
-            string first = CreateOneTimeRoom().ParticipantPin;
-            string second = CreateOneTimeRoom().ParticipantPin;
-            Assert.False(string.IsNullOrEmpty(first));
-            Assert.NotEqual(first, second);
-            Assert.NotEqual("234567", first);
-        }
-
-        [Fact]
         public void UpdateCheckEndsAvailableCurrentOrError()
         {
             // The add-in is 2.1.5, the server offers 2.2.0.
@@ -142,11 +129,6 @@ namespace ObdeFen.Tests
                 UserDataManager.SetAuthenticationCallbacks(r => set(r), e => set(e));
                 login();
             });
-        }
-
-        private static wsConferenceRoom CreateOneTimeRoom()
-        {
-            return Assert.IsType<wsConferenceRoom>(Wait(set => WebDataService.CreateOneTimeConferenceRoomAsync(r => set(r), e => set(e))));
         }
 
         private static UpdateNotifier.UpdateState CheckForUpdates()

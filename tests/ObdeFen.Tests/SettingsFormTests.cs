@@ -133,6 +133,8 @@ namespace ObdeFen.Tests
             Open();
             Get<Button>("buttonTab3").PerformClick();
             RichTextBox input = Get<RichTextBox>("richTextBoxTemplatesInput");
+            // No room chosen yet: the room combo shows its label item, and editing is off.
+            Assert.False(input.Enabled);
             ComboBox language = Get<ComboBox>("comboBoxTemplatesLanguage");
             language.SelectedIndex = 0;
             input.Text = "Hello from the test";
