@@ -10,7 +10,7 @@ namespace Outlook
 {
     /// <summary>
     /// A window with a bar of the add-ins' buttons: the explorer's command bars and ribbon tabs,
-    /// or the inspectors'. Captions are read again whenever the window is activated.
+    /// or the inspectors'. Captions are read again whenever the window is activated or a button clicked.
     /// </summary>
     public class OutlookWindow : Form
     {
@@ -90,7 +90,16 @@ namespace Outlook
                 {
                     Button button = new Button();
                     button.AutoSize = true;
-                    button.Click += delegate { ClickAddinButton(control); };
+                    button.Click += delegate
+                    {
+                        ClickAddinButton(control);
+                        // The click may have changed the language: every open window shows the new captions.
+                        foreach (Form form in System.Windows.Forms.Application.OpenForms)
+                        {
+                            OutlookWindow window = form as OutlookWindow;
+                            if (window != null) window.RefreshCaptions();
+                        }
+                    };
                     addinButtons.Add(button, control);
                     addinBar.Controls.Add(button);
                 }
