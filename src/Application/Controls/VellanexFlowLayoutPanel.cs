@@ -4,44 +4,17 @@ using System.Windows.Forms;
 
 namespace de.vellanex.OutlookPlugin.Application.Controls
 {
+    /// <summary>
+    /// A FlowLayoutPanel with a border, drawn as VellanexPanel draws its own.
+    /// </summary>
     public class VellanexFlowLayoutPanel : FlowLayoutPanel 
     {
-        #region component
-        /// <summary> 
-        /// Erforderliche Designervariable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-    
-        /// <summary> 
-        /// Verwendete Ressourcen bereinigen.
-        /// </summary>	
-        protected override void Dispose( bool disposing )
-        {
-            if( disposing && components != null )
-            {
-                components.Dispose();
-            }
-            base.Dispose( disposing );
-        }
-        #region Vom Komponenten-Designer generierter Code
-	        /// <summary> 
-	        /// Erforderliche Methode für die Designerunterstützung. 
-	        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
-	        /// </summary>	
-	        private void InitializeComponent()
-	        {
-                components = new System.ComponentModel.Container();
-            }
-        #endregion        
-        #endregion
-
         private Color borderColor = Color.Transparent;
         
         public VellanexFlowLayoutPanel() 
         {
             SetStyle(ControlStyles.UserPaint, true);
             this.BorderStyle = BorderStyle.None;
-            
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -49,7 +22,6 @@ namespace de.vellanex.OutlookPlugin.Application.Controls
             base.OnPaint (e);
                
             e.Graphics.DrawRectangle(new Pen(new SolidBrush(borderColor), 2), e.ClipRectangle);
-              
         }
 
         [Category("Appearance")]
