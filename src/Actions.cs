@@ -95,8 +95,8 @@ namespace de.vellanex.OutlookPlugin
                     {
                         confirmDialog.CreateOneTimeConferenceRoom();
                         // With the dialog hidden and one-time preferred, the dialog is still
-                        // shown, but its result is ignored here.
-                        confirmDialog.ShowDialog();
+                        // shown while the PIN is fetched; Cancel creates nothing.
+                        confirmResult = confirmDialog.ShowDialog();
                     }
                     else
                     {
@@ -210,9 +210,10 @@ namespace de.vellanex.OutlookPlugin
             if (configFile.DialInNumbers == null) configFile.DialInNumbers = new List<wsDialinNumber>();
 
             MessageText messageText = template.GetSelectedMessage();
-            // GetSelectedMessage can return null when no text matches the selected language, which
-            // would throw here.
-            item.Body = InvitationFormatter.Format(messageText.Text, messageText.Culture, participantPin,
+            // GetSelectedMessage returns null when no text matches the selected language; the body
+            // then holds no text, with PIN and numbers in the selected language.
+            item.Body = InvitationFormatter.Format(messageText != null ? messageText.Text : null,
+                messageText != null ? messageText.Culture : new System.Globalization.CultureInfo(template.SelectedLang), participantPin,
                 configFile.GetSelectedDialInNumbers());
 
         }

@@ -247,9 +247,11 @@ public partial class AddinModule : ADXAddinModule
             {
                 // load default one - from embedded resource
 
-                Stream log4netDefaultConfigFile = Assembly.GetExecutingAssembly().GetManifestResourceStream(Properties.Settings.Default.log4netConfigFileFallback);
-                // Fallback config read from the manifest resource named in the settings.
-                log4net.Config.XmlConfigurator.Configure(log4netDefaultConfigFile);
+                using (Stream log4netDefaultConfigFile = Assembly.GetExecutingAssembly().GetManifestResourceStream(Properties.Settings.Default.log4netConfigFileFallback))
+                {
+                    // Fallback config read from the manifest resource named in the settings.
+                    log4net.Config.XmlConfigurator.Configure(log4netDefaultConfigFile);
+                }
                 Logger.Log.Info("log4net: default config");
             }
 

@@ -35,7 +35,7 @@ namespace de.vellanex.OutlookPlugin.Appointment
                 bool first = true;
                 foreach (wsDialinNumber dialInNumber in dialInNumbers)
                 {
-                    if (dialInNumber != null && dialInNumber.phoneNumber != null)
+                    if (dialInNumber != null && dialInNumber.phoneNumber != null && (dialInNumber.Selected || dialInNumber.SmartPhone))
                     {                        
                         if (!first)
                         {

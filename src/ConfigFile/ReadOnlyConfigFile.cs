@@ -84,8 +84,11 @@ namespace de.vellanex.OutlookPlugin.ConfigFile
             try
             {
                 Assembly a = Assembly.GetExecutingAssembly();
-                Stream s = a.GetManifestResourceStream(ConfigTemplateLocation);
-                content = new StreamReader(s).ReadToEnd();
+                using (Stream s = a.GetManifestResourceStream(ConfigTemplateLocation))
+                using (StreamReader reader = new StreamReader(s))
+                {
+                    content = reader.ReadToEnd();
+                }
             }
             catch (Exception)
             {

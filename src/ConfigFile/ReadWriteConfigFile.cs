@@ -59,9 +59,10 @@ namespace de.vellanex.OutlookPlugin.ConfigFile
             try
             {
                 CreateFolders();
-                TextWriter writer = new StreamWriter(ConfigLocation);
-                new XmlSerializer(typeof(ConfigFileType)).Serialize(writer, config);
-                writer.Close();
+                using (TextWriter writer = new StreamWriter(ConfigLocation))
+                {
+                    new XmlSerializer(typeof(ConfigFileType)).Serialize(writer, config);
+                }
             }
             catch (Exception)
             {

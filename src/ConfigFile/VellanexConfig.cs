@@ -16,6 +16,9 @@ namespace de.vellanex.OutlookPlugin.ConfigFile
         [XmlElement("culture")]
         public string Culture { get; set; }
 
+        [XmlElement("templateCulture")]
+        public string TemplateCulture { get; set; }
+
         [XmlElement("conferenceRooms")]
         public ConferenceRooms ConferenceRooms { get; set; }
 

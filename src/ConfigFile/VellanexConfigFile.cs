@@ -106,11 +106,11 @@ namespace de.vellanex.OutlookPlugin.ConfigFile
         {
             get
             {
-                return config.Culture;
+                return config.TemplateCulture;
             }
             set
             {
-                config.Culture = value;
+                config.TemplateCulture = value;
             }
         }
 
@@ -197,7 +197,8 @@ namespace de.vellanex.OutlookPlugin.ConfigFile
 
         public void SetDefaultDialInNumber(wsDialinNumber defaultDialInNumber)
         {
-            foreach (wsDialinNumber item in DialInNumbers)
+            // Without a default room or its numbers there is nothing to mark.
+            foreach (wsDialinNumber item in DialInNumbers ?? new List<wsDialinNumber>())
             {
                 item.Default = (item == defaultDialInNumber);
             }
@@ -206,7 +207,7 @@ namespace de.vellanex.OutlookPlugin.ConfigFile
         public wsDialinNumber GetDefaultDialInNumber()
         {
             wsDialinNumber dianjaNumber = null;
-            foreach (wsDialinNumber item in DialInNumbers)
+            foreach (wsDialinNumber item in DialInNumbers ?? new List<wsDialinNumber>())
             {
                 if (item.Default)
                 {

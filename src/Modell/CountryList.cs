@@ -69,6 +69,13 @@ namespace de.vellanex.OutlookPlugin.Modell
             {
 
             }
+            finally
+            {
+                if (countiresStream != null)
+                {
+                    countiresStream.Close();
+                }
+            }
         }
 
 

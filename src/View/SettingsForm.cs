@@ -168,7 +168,7 @@ namespace de.vellanex.OutlookPlugin.View
             // This runs after InitControls because the combo box only gets its DataSource there.
             // Setting SelectedValue does not raise SelectionChangeCommitted, so the language
             // handler does not run during construction.
-            comboBoxGeneralLanguage.SelectedValue = I18n.Culture;
+            comboBoxGeneralLanguage.SelectedValue = (I18n.Culture ?? CultureInfo.CurrentUICulture).Name;
 
             SetTabLabels();
 
@@ -822,10 +822,8 @@ namespace de.vellanex.OutlookPlugin.View
             this.pictureBoxUpdateAvailable.Visible = true;
             this.pictureBoxUpdateWarning.Visible = true;
             this.buttonUpdateDownload.Visible = true;
-            // The button's current text is used as the format pattern. Once formatted it no longer
-            // contains the placeholder, so later calls leave the first version text in place.
             // Without known update details the version part is empty.
-            this.buttonUpdateDownload.Text = String.Format(this.buttonUpdateDownload.Text, UpdateManager.UpdateVersion != null ? "Version " + UpdateManager.UpdateVersion.Version : "");
+            this.buttonUpdateDownload.Text = String.Format("Download\r\n{0}", UpdateManager.UpdateVersion != null ? "Version " + UpdateManager.UpdateVersion.Version : "");
         }
 
         private void SetUpdateSearching()

@@ -45,7 +45,7 @@ namespace de.vellanex.OutlookPlugin.WebService
                     {
                         accessCode = Encoding.UTF8.GetString(byteAccessCode);
                     }
-
+                    key.Close();
                 }
             }
             catch (Exception ex)
@@ -94,6 +94,7 @@ namespace de.vellanex.OutlookPlugin.WebService
                     {
                         proxyServer = null;
                     }
+                    key.Close();
                }
             }
             catch (Exception ex)

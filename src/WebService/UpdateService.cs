@@ -115,8 +115,11 @@ namespace de.vellanex.OutlookPlugin.WebService
                 }
 
                 Logger.Log.Info("Calling web service...");
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                UpdateVersion result = readResponse(response);
+                UpdateVersion result;
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                {
+                    result = readResponse(response);
+                }
                 // A null result means readResponse already reported failure, so completion is not
                 // signalled twice.
                 if (result != null)

@@ -105,6 +105,13 @@ namespace ObdeFen.Tests
             Actions.createNewVellanexAppointment(outlook);
 
             AssertAppointment(outlook, "123456");
+
+            // No text in the selected language: PIN and numbers still fill the body.
+            UserDataManager.ConfigFile.InvitationTemplates[0].SelectedLang = "fr";
+            Actions.createNewVellanexAppointment(outlook);
+            Outlook.InspectorWindow inspector = (Outlook.InspectorWindow)outlook.ActiveInspector();
+            Assert.StartsWith("\n123456\n", ((Outlook.AppointmentItem)inspector.CurrentItem).Body);
+            inspector.Close();
         }
 
         [Fact]

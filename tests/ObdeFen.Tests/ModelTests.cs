@@ -64,6 +64,9 @@ namespace ObdeFen.Tests
         {
             TestState.Reset();
             VellanexConfigFile config = UserDataManager.ConfigFile;
+            // No default room yet: no number to mark, none is the default.
+            config.SetDefaultDialInNumber(null);
+            Assert.Null(config.GetDefaultDialInNumber());
             config.ConferenceRooms = new List<wsConferenceRoom> { new wsConferenceRoom { id = 3, roomName = "Other" } };
             config.DefaultConferenceRoom = new wsConferenceRoom { id = 7, roomName = "Team", participantPin = "12345", oneTimeAvailable = true };
             config.DialInNumbers = new List<wsDialinNumber>

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -7,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using AddinExpress.MSO;
 using de.vellanex.OutlookPlugin;
+using de.vellanex.OutlookPlugin.Application.Controls;
 using de.vellanex.OutlookPlugin.BL;
 using de.vellanex.OutlookPlugin.ConfigFile;
 using de.vellanex.OutlookPlugin.Modell;
@@ -167,6 +169,24 @@ namespace ObdeFen.Tests
             Assert.Contains(UpdateManager.UpdateVersion.Version, Get<Button>("buttonUpdateDownload").Text);
             Assert.Contains(UpdateManager.CurrentVersion, Get<Label>("labelUpdateAppVersion").Text);
             WaitFor(() => Get<ComboBox>("comboBoxGeneralDefaultRoom").Items.Count == 3);
+        }
+
+        [Fact]
+        public void PanelBorderFollowsThePanelEdgesOnAPartialRepaint()
+        {
+            BorderedPanel panel = new BorderedPanel { Size = new Size(100, 60), BorderColor = Color.Red };
+            using (Bitmap bitmap = new Bitmap(100, 60))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                panel.PaintNow(new PaintEventArgs(graphics, new Rectangle(30, 20, 20, 20)));
+                Assert.Equal(Color.Red.ToArgb(), bitmap.GetPixel(0, 30).ToArgb());
+                Assert.NotEqual(Color.Red.ToArgb(), bitmap.GetPixel(30, 20).ToArgb());
+            }
+        }
+
+        private class BorderedPanel : VellanexPanel
+        {
+            public void PaintNow(PaintEventArgs e) { OnPaint(e); }
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.IO;
-using System.Net;
 using de.vellanex.OutlookPlugin.Properties;
 
 namespace ObdeFen.Tests
@@ -25,10 +24,6 @@ namespace ObdeFen.Tests
                     Uri url = new Uri(Settings.Default.briteRia_WebService_Portal_OutlookWsImplService);
                     _server = new PortalServer.Server(url.GetLeftPart(UriPartial.Authority) + "/", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "portal-data.xml"));
                 }
-                // UpdateService never closes its response, so each update check keeps one connection
-                // to the server: more than two checks in one process would wait for a free one.
-                ServicePointManager.DefaultConnectionLimit = 1000;
-                ServicePointManager.FindServicePoint(new Uri(Settings.Default.updateServiceUrl)).ConnectionLimit = 1000;
                 if (!_running)
                 {
                     _server.Start();

@@ -48,7 +48,11 @@ namespace de.vellanex.OutlookPlugin.Application.Controls
         {
             base.OnPaint (e);
                
-            e.Graphics.DrawRectangle(new Pen(new SolidBrush(borderColor), 2), e.ClipRectangle);
+            using (SolidBrush brush = new SolidBrush(borderColor))
+            using (Pen pen = new Pen(brush, 2))
+            {
+                e.Graphics.DrawRectangle(pen, ClientRectangle);
+            }
               
         }
 
