@@ -209,11 +209,10 @@ namespace de.vellanex.OutlookPlugin
             // Ensures a non-null list before the selected numbers are read for formatting.
             if (configFile.DialInNumbers == null) configFile.DialInNumbers = new List<wsDialinNumber>();
 
-            MessageText messageText = template.GetSelectedMessage();
             // GetSelectedMessage returns null when no text matches the selected language; the body
             // then holds no text, with PIN and numbers in the selected language.
-            item.Body = InvitationFormatter.Format(messageText != null ? messageText.Text : null,
-                messageText != null ? messageText.Culture : new System.Globalization.CultureInfo(template.SelectedLang), participantPin,
+            MessageText messageText = template.GetSelectedMessage() ?? new MessageText(template.SelectedLang, null);
+            item.Body = InvitationFormatter.Format(messageText.Text, messageText.Culture, participantPin,
                 configFile.GetSelectedDialInNumbers());
 
         }
