@@ -17,7 +17,6 @@ using log4net;
 
 namespace de.vellanex.OutlookPlugin
 {
-#region Named static Constructors and Destructors object contexts
 /// <summary>
 /// The class that describes an Outlook object model based add-in
 /// </summary>
@@ -302,9 +301,7 @@ public partial class AddinModule : ADXAddinModule
         }
         #endregion Base Add-in Infrastructure
 
-        #region Named static Constructors and Destructors object controls
-       
-        #region vellanexOwnerForm
+        #region Button Click Handlers
 
         #region NewVellanexAppointmentButtons
 
@@ -416,7 +413,7 @@ public partial class AddinModule : ADXAddinModule
 
         #endregion
 
-        #region OpenSettingssInspectorButtons
+        #region OpenSettingsInspectorButtons
 
         /// <summary>
         /// [Designer controlled code] Click event handler
@@ -450,9 +447,7 @@ public partial class AddinModule : ADXAddinModule
 
         #endregion
 
-        #endregion
-
-        #endregion Named static Constructors and Destructors object controls
+        #endregion Button Click Handlers
 
         #region Add-in Express automatic code
 
@@ -470,5 +465,4 @@ public partial class AddinModule : ADXAddinModule
 
         #endregion Add-in Express automatic code
 }
-#endregion Named static Constructors and Destructors object contexts
 }
