@@ -225,16 +225,16 @@ namespace de.vellanex.OutlookPlugin
 
         public static void openSettingsWindow(Outlook._Application outlookApp)
         {
-            SettingsForm Form = new SettingsForm();
-            Form.ShowDialog();
+            SettingsForm settingsForm = new SettingsForm();
+            settingsForm.ShowDialog();
         }
 
         public static void openUpdateWindow(Outlook._Application outlookApp)
         {
 
-            SettingsForm Form = new SettingsForm();
-            Form.keepUpdateTab = true;
-            Form.ShowDialog();
+            SettingsForm settingsForm = new SettingsForm();
+            settingsForm.keepUpdateTab = true;
+            settingsForm.ShowDialog();
         }
 
 

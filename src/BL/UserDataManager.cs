@@ -112,7 +112,7 @@ namespace de.vellanex.OutlookPlugin.BL
                 CreateUserInstance();
             }
             _userInst.UserName = username;
-            if (!(password == PasswordPlaceholder))
+            if (password != PasswordPlaceholder)
             {
                 _userInst.HashPassword(password);
             }

@@ -206,16 +206,16 @@ namespace de.vellanex.OutlookPlugin.ConfigFile
 
         public wsDialinNumber GetDefaultDialInNumber()
         {
-            wsDialinNumber dianjaNumber = null;
+            wsDialinNumber defaultDialInNumber = null;
             foreach (wsDialinNumber item in DialInNumbers ?? new List<wsDialinNumber>())
             {
                 if (item.Default)
                 {
-                    dianjaNumber = item;
+                    defaultDialInNumber = item;
                     break;
                 }
             }
-            return dianjaNumber;
+            return defaultDialInNumber;
         }
 
         public bool PreferOneTime

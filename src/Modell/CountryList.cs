@@ -53,7 +53,7 @@ namespace de.vellanex.OutlookPlugin.Modell
         private CountryList()
         {
 
-            Stream countiresStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(
+            Stream countriesStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(
                 new de.vellanex.OutlookPlugin.Properties.Settings().countryListLocation);
 
             XmlSerializer serializer = new XmlSerializer(typeof(Countries));
@@ -63,7 +63,7 @@ namespace de.vellanex.OutlookPlugin.Modell
             {
                 // Assigning through the property fills the lookup table; if deserializing throws,
                 // the table stays empty and every lookup returns the code unchanged.
-                Countries = (Countries)serializer.Deserialize(countiresStream);
+                Countries = (Countries)serializer.Deserialize(countriesStream);
             }
             catch (Exception ex)
             {
@@ -71,9 +71,9 @@ namespace de.vellanex.OutlookPlugin.Modell
             }
             finally
             {
-                if (countiresStream != null)
+                if (countriesStream != null)
                 {
-                    countiresStream.Close();
+                    countriesStream.Close();
                 }
             }
         }

@@ -38,12 +38,12 @@ namespace de.vellanex.OutlookPlugin.Utils
             // Matches are collected first and removed afterwards, because removing from a List
             // while enumerating it with foreach throws InvalidOperationException.
             List<wsDialinNumber> toRemove = new List<wsDialinNumber>();
-            foreach (var dianInNumber in dialInNumbers)
+            foreach (var dialInNumber in dialInNumbers)
             {
                 //If there is no phone number, remove it
-                if (dianInNumber.phoneNumber == null)
+                if (dialInNumber.phoneNumber == null)
                 {
-                    toRemove.Add(dianInNumber);
+                    toRemove.Add(dialInNumber);
                 }
             }
             foreach (var remove in toRemove)
@@ -184,10 +184,10 @@ namespace de.vellanex.OutlookPlugin.Utils
             conferenceRoomDropDown.Items.Clear();
 
             //Add label item for dropdown components
-            DropdownLabelItem dll = new DropdownLabelItem(I18n.conferenceRoomsDropDownLabelItem);
+            DropdownLabelItem labelItem = new DropdownLabelItem(I18n.conferenceRoomsDropDownLabelItem);
             // The label item always sits at index 0, so conference rooms start at index 1 and a
             // selection of 0 means no room chosen.
-            conferenceRoomDropDown.Items.Add(dll);
+            conferenceRoomDropDown.Items.Add(labelItem);
             conferenceRoomDropDown.SelectedIndex = 0;
 
             foreach (wsConferenceRoom conferenceRoom in conferenceRooms)

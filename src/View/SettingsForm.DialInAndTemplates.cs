@@ -57,10 +57,10 @@ namespace de.vellanex.OutlookPlugin.View
 
                 // Counts numbers the user already selected; preselection runs only while this is
                 // below the number of default cities and the room's numbers are not customized.
-                int i = UserDataManager.ConfigFile.GetSelectedDialInNumbers().Count;
+                int selectedCount = UserDataManager.ConfigFile.GetSelectedDialInNumbers().Count;
 
                 //Apply preselected numbers if user has not defined any selection.
-                if (i < UserDataManager.ConfigFile.DefaultDialinCities.Count && !UserDataManager.ConfigFile.DefaultConferenceRoom.CustomizedNumbers)
+                if (selectedCount < UserDataManager.ConfigFile.DefaultDialinCities.Count && !UserDataManager.ConfigFile.DefaultConferenceRoom.CustomizedNumbers)
                 {
                     foreach (wsDialinNumber number in UserDataManager.ConfigFile.DialInNumbers)
                     {

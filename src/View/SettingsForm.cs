@@ -506,7 +506,7 @@ namespace de.vellanex.OutlookPlugin.View
             // box, and text the user already typed is not overwritten.
             if (UserDataManager.StoreCredentials && string.IsNullOrEmpty(textBoxLoginPassword.Text))
             {
-                textBoxLoginPassword.Text = "☻☺☻☺☻☺";
+                textBoxLoginPassword.Text = UserDataManager.PasswordPlaceholder;
             }
             // An empty stored user name leaves whatever is already in the text box untouched.
             if (!String.IsNullOrEmpty(UserDataManager.UserName))

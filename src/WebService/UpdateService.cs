@@ -161,7 +161,6 @@ namespace de.vellanex.OutlookPlugin.WebService
             StringBuilder builder = new StringBuilder();
             byte[] buffer = new byte[8192];
             Stream stream = response.GetResponseStream();
-            string tmpString = null;
             int count = 0;
 
             do
@@ -171,8 +170,7 @@ namespace de.vellanex.OutlookPlugin.WebService
                 {
                     // Decoding each block separately with ASCII is only correct for single-byte
                     // content; multi-byte characters split across blocks would be garbled.
-                    tmpString = Encoding.ASCII.GetString(buffer, 0, count);
-                    builder.Append(tmpString);
+                    builder.Append(Encoding.ASCII.GetString(buffer, 0, count));
                 }
             }
             while (count > 0);
@@ -188,22 +186,22 @@ namespace de.vellanex.OutlookPlugin.WebService
                 doc.LoadXml(builder.ToString());
                 updateVersion = new UpdateVersion();
 
-                XmlNodeList dialInNumberNodes = doc.GetElementsByTagName("version");
+                XmlNodeList versionNodes = doc.GetElementsByTagName("version");
 
                 // Version and Url are filled only when exactly one version element exists;
                 // otherwise an empty UpdateVersion with null fields is returned and reported as
                 // completed.
-                if (dialInNumberNodes.Count == 1)
+                if (versionNodes.Count == 1)
                 {
-                    XmlNode dialInNumberNode = dialInNumberNodes[0];
+                    XmlNode versionNode = versionNodes[0];
 
-                    if (dialInNumberNode.Attributes["name"] != null) {
-                        updateVersion.Version = dialInNumberNode.Attributes["name"].Value;
+                    if (versionNode.Attributes["name"] != null) {
+                        updateVersion.Version = versionNode.Attributes["name"].Value;
                     }
 
-                    if (dialInNumberNode.Attributes["url"] != null)
+                    if (versionNode.Attributes["url"] != null)
                     {
-                        updateVersion.Url = dialInNumberNode.Attributes["url"].Value;
+                        updateVersion.Url = versionNode.Attributes["url"].Value;
                     }
                 }
             }
