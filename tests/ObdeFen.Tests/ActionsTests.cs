@@ -13,7 +13,7 @@ using Xunit;
 namespace ObdeFen.Tests
 {
     /// <summary>
-    /// A new conference appointment (job 3) and the about window (job 6), as the buttons call them.
+    /// A new conference appointment and the about window, as the buttons call them.
     /// </summary>
     public class ActionsTests
     {

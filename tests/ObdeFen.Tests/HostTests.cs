@@ -10,7 +10,7 @@ using Xunit;
 namespace ObdeFen.Tests
 {
     /// <summary>
-    /// The add-in as Outlook loads, registers and clicks it (jobs 1, 2 and the button wiring).
+    /// The add-in as Outlook loads, registers and clicks it, with the button wiring.
     /// </summary>
     public class HostTests
     {

@@ -15,7 +15,7 @@ using Xunit;
 namespace ObdeFen.Tests
 {
     /// <summary>
-    /// Configuration (job 8), country names (job 9), access code and proxy (job 10) and the
+    /// Configuration, country names, access code and proxy, and the
     /// invitation body built from the chosen dial-in numbers.
     /// </summary>
     public class ModelTests

@@ -20,7 +20,7 @@ using Xunit;
 namespace ObdeFen.Tests
 {
     /// <summary>
-    /// Job 5: the settings window as Actions opens it (shown without blocking), against the portal
+    /// The settings window as Actions opens it (shown without blocking), against the portal
     /// stand-in. Each test waits until the portal's answers have arrived before the window goes.
     /// </summary>
     public class SettingsFormTests : IDisposable
